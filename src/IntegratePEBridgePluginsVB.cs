@@ -30,10 +30,9 @@ namespace QuaviVik
                     Interaction.MsgBox(str, MsgBoxStyle.OkOnly, null);
                 }
             }
-            catch (Exception exception1)
+            catch (Exception ex)
             {
-                ProjectData.SetProjectError(exception1);
-                Exception ex = exception1;
+                ProjectData.SetProjectError(ex);
                 bstrErrorMsg = ex.Message;
                 bSucceeded = 0;
                 ProjectData.ClearProjectError();
@@ -56,10 +55,9 @@ namespace QuaviVik
                 {
                 }
             }
-            catch (Exception exception1)
+            catch (Exception ex)
             {
-                ProjectData.SetProjectError(exception1);
-                Exception ex = exception1;
+                ProjectData.SetProjectError(ex);
                 this.bLogin = false;
                 Interaction.MsgBox("登陆错误，具体原因：" + Information.Err().Description, MsgBoxStyle.OkOnly, null);
                 ProjectData.ClearProjectError();
